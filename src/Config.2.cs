@@ -88,7 +88,7 @@ namespace Config
             // These four product IDs have no analog axis group. Any other ID, unknown ones
             // included, shows it.
             if(device.ProductId == 0x7f || device.ProductId == 0x611 ||
-               device.ProductId == 0x4bbc || device.ProductId == 0x8a35)
+               device.ProductId == 0x4bcc || device.ProductId == 0x8a3d)
             {
                 grpAnalogAxis.Visible = false;
             }
@@ -99,7 +99,7 @@ namespace Config
 
             // Only these two IDs show toggle switches. They are also in the list above, so a model
             // that shows toggle switches never shows the analog axis.
-            if(device.ProductId == 0x4bbc || device.ProductId == 0x8a35)
+            if(device.ProductId == 0x4bcc || device.ProductId == 0x8a3d)
             {
                 grpToggleSwitches.Visible = true;
             }

@@ -50,6 +50,61 @@ namespace Config
         }
 
         /// <summary>
+        /// The boxes of configuration bytes c0 to c10, in bit order: box n is bit n % 8 of byte
+        /// n / 8. Rotary switches are c0-c3, rotary encoders c4-c5, analog axes c6 (its bits 6 and
+        /// 7 unused) and toggle switches c7-c10.
+        /// </summary>
+        private CheckBox[] ConfigurationBoxes()
+        {
+            var boxes = new CheckBox[88];
+            for (int i = 0; i < 32; i++)
+            {
+                boxes[i] = (CheckBox)Controls.Find(string.Format("chkRotarySwitch{0:00}", i + 1), true)[0];
+                boxes[56 + i] = (CheckBox)Controls.Find(string.Format("chkToggleSwitch{0:00}", i + 1), true)[0];
+            }
+            for (int i = 0; i < 16; i++)
+                boxes[32 + i] = (CheckBox)Controls.Find(string.Format("chkRotaryEncoders{0:00}{1:00}", 2 * i + 1, 2 * i + 2), true)[0];
+            for (int i = 0; i < 6; i++)
+                boxes[48 + i] = (CheckBox)Controls.Find("chkAnalogAxis" + (i + 1), true)[0];
+            return boxes;
+        }
+
+        /// <summary>
+        /// Puts the configuration of a version reply (bytes 3 to 13 the boxes, byte 14 the polling
+        /// interval) into the controls. The mode handlers leave the boxes alone meanwhile.
+        /// </summary>
+        private void LoadConfiguration(SpecifiedDevice device, byte[] data)
+        {
+            loadingConfiguration = true;
+            CheckBox[] boxes = ConfigurationBoxes();
+            for (int n = 0; n < boxes.Length; n++)
+                if (boxes[n] != null)
+                    boxes[n].Checked = (data[3 + n / 8] & (1 << n % 8)) != 0;
+            cmbPolling.SelectedIndex = data[14];
+            loadingConfiguration = false;
+        }
+
+        /// <summary>
+        /// Sends the boxes and the polling interval to the first connected device, in the order
+        /// that LoadConfiguration reads them.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            var specifiedDevice = this.usb.ConnectedDevices.FirstOrDefault();
+            if (specifiedDevice == null)
+                return;
+
+            var data = new byte[14];
+            data[1] = (byte)Command.SetButtonsConfiguration;
+            CheckBox[] boxes = ConfigurationBoxes();
+            for (int n = 0; n < boxes.Length; n++)
+                if (boxes[n] != null && boxes[n].Checked)
+                    data[2 + n / 8] |= (byte)(1 << n % 8);
+            data[13] = (byte)cmbPolling.SelectedIndex;
+            specifiedDevice.SendData(data);
+        }
+
+        /// <summary>
         /// One handler is shared by all 32 toggle switch boxes and tells them apart by control
         /// name. Rotary encoder boxes cover two inputs each, so toggle switches 2n-1 and 2n both
         /// clear the same encoder box. For example, 03 and 04 both clear chkRotaryEncoders0304.

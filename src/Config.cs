@@ -60,6 +60,10 @@ namespace Config
             usb.DeviceChanged += new System.EventHandler<DevicesChangedEventArgs>(usb_DeviceChanged);
             usb.DataRecieved += new System.EventHandler<DataRecievedEventArgs>(usb_DataRecieved);
 
+            // Mono's InvokeRequired is false for a control with no handle yet (its group is
+            // hidden), where .NET asks the form; HandleVersionData asks it of this label.
+            lblSerialNumber.Handle.ToString();
+
             // Called last, after all three handlers are attached, so that a device found right
             // away is not missed.
             usb.CheckDevicePresent();

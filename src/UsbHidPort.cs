@@ -69,7 +69,7 @@ namespace Config
         /// <returns></returns>
         public bool UnregisterHandle()
         {
-            return Win32Usb.UnregisterForUsbEvents(handle);
+            return Win32Usb.UnregisterForUsbEvents(usb_event_handle);
         }
 
         /// <summary>
