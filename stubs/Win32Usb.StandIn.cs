@@ -166,14 +166,19 @@ namespace Config
             return h;
         }
 
+        static OpenFile FileOf(IntPtr hFile)
+        {
+            object value;
+            handles.TryGetValue(hFile, out value);
+            return value as OpenFile;
+        }
+
         /// <summary>
         /// The device of an open file, or null once the file is closed or its device unplugged.
         /// </summary>
         static VirtualDevice DeviceOf(IntPtr hFile)
         {
-            object value;
-            handles.TryGetValue(hFile, out value);
-            OpenFile file = value as OpenFile;
+            OpenFile file = FileOf(hFile);
             return file != null && file.Device.Path == file.Path ? file.Device : null;
         }
 
@@ -257,9 +262,7 @@ namespace Config
             lpNumberOfBytesRead = 0;
             lock (sync)
             {
-                object value;
-                handles.TryGetValue(hFile, out value);
-                OpenFile file = value as OpenFile;
+                OpenFile file = FileOf(hFile);
                 int cancels = file == null ? 0 : file.Cancels;
                 while (DeviceOf(hFile) != null && file.Cancels == cancels)
                 {
@@ -287,9 +290,7 @@ namespace Config
         {
             lock (sync)
             {
-                object value;
-                handles.TryGetValue(hFile, out value);
-                OpenFile file = value as OpenFile;
+                OpenFile file = FileOf(hFile);
                 if (file == null)
                     return false;
                 file.Cancels++;
