@@ -15,10 +15,10 @@ namespace Config
             data[0] = 0x0; //not used
             data[1] = 0x1; //command SET SN
             // Random.Next excludes its upper bound, so each serial byte falls in 0x30 through
-            // 0x38.
-            data[2] = (byte)random.Next(0x30, 0x39);
-            data[3] = (byte)random.Next(0x30, 0x39);
-            data[4] = (byte)random.Next(0x30, 0x39);
+            // 0x39.
+            data[2] = (byte)random.Next(0x30, 0x3A);
+            data[3] = (byte)random.Next(0x30, 0x3A);
+            data[4] = (byte)random.Next(0x30, 0x3A);
             
             // The three serial bytes are drawn before asking, so the digits in the prompt are
             // exactly the ones sent. Subtracting 0x30 turns each ASCII digit code into its number,
@@ -47,6 +47,7 @@ namespace Config
             // inside that call.
             dialog.ParentForm = this;
             dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         /// <summary>

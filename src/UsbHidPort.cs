@@ -112,6 +112,7 @@ namespace Config
                         device.DataReceived -= connectedDevice_DataReceived;
                         device.Dispose();
                     }
+                ConnectedDevices = new List<SpecifiedDevice>();
 
                 var changedArgs = new DevicesChangedEventArgs();
 
@@ -131,7 +132,7 @@ namespace Config
             catch (Exception)
             {
                 // Any failure ends the scan silently. DeviceChanged is then not raised, and
-                // ConnectedDevices may still hold the devices just disposed.
+                // ConnectedDevices is left empty when the lookup failed.
                 return;
             }
         }
