@@ -13,7 +13,7 @@ namespace Config
             // ASCII digit codes.
             var data = new byte[5];
             data[0] = 0x0; //not used
-            data[1] = 0x1; //command SET SN
+            data[1] = (byte)Command.SetSerialNmber;
             // Random.Next excludes its upper bound, so each serial byte falls in 0x30 through
             // 0x39.
             data[2] = (byte)random.Next(0x30, 0x3A);

@@ -27,10 +27,9 @@ namespace Config
         {
             InitializeComponent();
 
-            UsbHidPort usb = new UsbHidPort();
+            usb = new UsbHidPort();
             usb.VendorId = 1240;
             usb.ProductIds = UsbManager.usbSettings;
-            this.usb = usb;
         }
 
         /// <summary>
@@ -105,12 +104,12 @@ namespace Config
         /// </summary>
         private void usb_DataRecieved(object sender, DataRecievedEventArgs e)
         {
-            switch (e.Data[1])
+            switch ((Command)e.Data[1])
             {
-                case 0x00:
+                case Command.ReadVersion:
                     HandleVersionData(e.Data, e.SpecifiedDevice);
                     break;
-                case 0x03:
+                case Command.ButtonPressed:
                     // The event is copied to a local first, so that an unsubscribe between the
                     // null check and the call cannot leave a null delegate. Listeners are called
                     // on the USB thread, not the UI thread.
@@ -120,7 +119,7 @@ namespace Config
                         Config.ButtonPressedEventArgs bpea = new Config.ButtonPressedEventArgs();
                         // The button number is byte 2 of the report, taken as it is with no offset
                         // or range check.
-                        bpea.ButtonNumber = (byte)(e.Data[2] );
+                        bpea.ButtonNumber = e.Data[2];
                         handler(this, bpea);
                     }
                     break;
