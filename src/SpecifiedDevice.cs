@@ -50,8 +50,8 @@ namespace Config
             {
                 // This cast relies on CreateInputReport, which always builds a
                 // SpecifiedInputReport for this device.
-                var AR = (SpecifiedInputReport) oInRep;
-                DataReceived(this, new DataRecievedEventArgs(AR.Data, this));
+                var report = (SpecifiedInputReport) oInRep;
+                DataReceived(this, new DataRecievedEventArgs(report.Data, this));
             }
         }
 
